@@ -1,0 +1,7 @@
+namespace GarriVel.TouchPad.Domain.Classes
+{ 
+    public class NavigationServiceClass : NavigationService
+    {
+       
+    }
+}

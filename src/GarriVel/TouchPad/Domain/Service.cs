@@ -1,0 +1,9 @@
+using SYNCTRLLib;
+
+namespace GarriVel.TouchPad.Domain
+{
+    public interface Service
+    {
+        TouchPadAPI API {set;}
+    }
+}

@@ -1,0 +1,8 @@
+namespace GarriVel.TouchPad.Domain
+{
+    public interface SynapticRegistryValues
+    {
+        bool UseChkBoxForDisablingTouchpadIfExternalMouseIsPresent { get; }
+    }
+
+}
