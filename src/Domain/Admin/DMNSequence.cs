@@ -6,7 +6,6 @@
 using System.Web;
 using Iesi.Collections;
 using Iesi.Collections.Generic;
-using Nullables;
 
 namespace Domain.Admin
 {

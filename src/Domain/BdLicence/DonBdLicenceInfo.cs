@@ -3,7 +3,7 @@
  * status, audit fields, and references to related firm and inspection records. Scalar properties
  * are stored as given, except Id and a handful of text fields, which are length-checked and
  * rejected before assignment. The related records are single object references, except the unit
- * list, which the caller must supply before AddDonBdLicenceUnitPro is used. The constructor seeds
+ * list, which the constructor creates empty for AddDonBdLicenceUnitPro. The constructor seeds
  * statuses with "0", amounts with 0, non-nullable dates with DateTime.MinValue and optional times
  * with null. Equality and hashing depend on Id alone.
  */
@@ -39,7 +39,7 @@ namespace Domain.BdLicence
         private DonBdLicenceMaterilTestCrop _DonBdLicenceMaterilTestCropList;
         private DonBdLicenceSafeApp _DonBdLicenceSafeAppList;
         /// <summary>
-        /// Unlike its neighbours, this is a collection, and it too starts null.
+        /// Unlike its neighbours, this is a collection, and it starts as an empty list.
         /// </summary>
         private IList<DonBdLicenceUnitPro> _DonBdLicenceUnitProList;
         private DonSgProLocaleMg _DonSgProLocaleMgList;
@@ -120,6 +120,7 @@ namespace Domain.BdLicence
 		public DonBdLicenceInfo()
 		{
 			_id = string.Empty;
+            _DonBdLicenceUnitProList = new List<DonBdLicenceUnitPro>();
             _aqwmsgmb = "";
             _gclx = "";
 			_proname = string.Empty;
@@ -324,8 +325,6 @@ namespace Domain.BdLicence
             // added twice.
             if (obj == null)
                 throw new ArgumentNullException("obj", "Il parametro non può essere nullo");
-            // Throws NullReferenceException if DonBdLicenceUnitProList was never assigned, because
-            // the constructor leaves the list null. Assign a list before the first call.
             _DonBdLicenceUnitProList.Add(obj);
         }
          /// <summary>

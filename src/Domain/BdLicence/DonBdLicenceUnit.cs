@@ -7,8 +7,8 @@ namespace Domain.BdLicence
     {
         private string _id;
 		private Domain.BdLicence.DonBdLicenceUnitPro _baseid;
-		private IList<DMNYsgdfd> _DMNYsgdfdList;
-		private IList<DMNWsgdfd> _DMNWsgdfdList;
+		private IList<LicenceItem> _DMNYsgdfdList;
+		private IList<ConstructionItem> _DMNWsgdfdList;
 		private string _wsggj;
 		private string _wsgcd;
 		private string _ysggj;
@@ -30,8 +30,8 @@ namespace Domain.BdLicence
 		{
 			_id=String.Empty;
 			_baseid=new Domain.BdLicence.DonBdLicenceUnitPro();
-			_DMNWsgdfdList=new List<DMNWsgdfd>();
-			_DMNYsgdfdList=new List<DMNYsgdfd>();
+			_DMNWsgdfdList=new List<ConstructionItem>();
+			_DMNYsgdfdList=new List<LicenceItem>();
 			_wsggj=String.Empty;
 			_wsgcd=String.Empty;
 			_ysggj=String.Empty;
@@ -48,12 +48,12 @@ namespace Domain.BdLicence
 			_yssgfs=String.Empty;
 			_ysgdsd=String.Empty;
 		}
-        public virtual IList<DMNWsgdfd> DMNWsgdfdList
+        public virtual IList<ConstructionItem> DMNWsgdfdList
         {
             get{ return _DMNWsgdfdList; }
             set{ _DMNWsgdfdList=value; }
         }
-        public virtual IList<DMNYsgdfd> DMNYsgdfdList
+        public virtual IList<LicenceItem> DMNYsgdfdList
         {
             get{ return _DMNYsgdfdList; }
             set{ _DMNYsgdfdList=value; }

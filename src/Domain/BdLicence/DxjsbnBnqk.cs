@@ -8,7 +8,7 @@ namespace Domain.BdLicence
 	{
 		#region 私有变量定义
 		private string _id;
-		private DxjsbnQyInfo _baseid;
+		private CorpInfo _baseid;
 		private string _jsdw;
 		private string _xmmc;
 		private string _zbdldw;
@@ -29,7 +29,7 @@ namespace Domain.BdLicence
 		public DxjsbnBnqk()
 		{
 		    _id = string.Empty;
-		    _baseid = new DxjsbnQyInfo();
+		    _baseid = new CorpInfo();
 		    _jsdw = string.Empty;
 		    _xmmc = string.Empty;
 		    _zbdldw = string.Empty;
@@ -59,7 +59,7 @@ namespace Domain.BdLicence
 			}
 		}
 
-		public virtual DxjsbnQyInfo Baseid
+		public virtual CorpInfo Baseid
 		{
             get { return _baseid; }
 			set

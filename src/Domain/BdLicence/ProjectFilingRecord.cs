@@ -10,7 +10,6 @@ using System;
 using System.Web;
 using Iesi.Collections;
 using Iesi.Collections.Generic;
-using Nullables;
 
 namespace Domain.BdLicence
 {

@@ -5,7 +5,7 @@ namespace Domain.Crp
     public class CrpPrize:IEquatable<CrpPrize>
     {
         private string _id;
-		private Domain.Crp.CrpBaseInfo _corpid;
+		private Domain.Enterprise.CrpBaseInfo _corpid;
 		private string _corpname;
 		private string _prizename;
 		private string _prizefrom;
@@ -16,7 +16,7 @@ namespace Domain.Crp
 		public CrpPrize()
 		{
 			_id=String.Empty;
-			_corpid=new Domain.Crp.CrpBaseInfo();
+			_corpid=new Domain.Enterprise.CrpBaseInfo();
 			_corpname=String.Empty;
 			_prizename=String.Empty;
 			_prizefrom=String.Empty;
@@ -37,7 +37,7 @@ namespace Domain.Crp
                 _id=value;
             }
         }
-        public virtual Domain.Crp.CrpBaseInfo Corpid
+        public virtual Domain.Enterprise.CrpBaseInfo Corpid
         {
             get{ return _corpid; }
             set

@@ -12,7 +12,7 @@ namespace Domain.Crp
 		{
             this._id = string.Empty;
             this._QYJLRYList = new List<Domain.TecPer.QYJLRY>();
-            this._QYXMJLList = new List<Domain.TecPer.QYXMJL>();
+            this._QYXMJLList = new List<Domain.TechnicalPersonnel.QYXMJL>();
             this._QyZcsLIST = new List<Domain.TecPer.QyZcs>();
             this._QYAQYList = new List<Domain.TecPer.QyAqy>();
             this._qybh = string.Empty;
@@ -216,7 +216,7 @@ namespace Domain.Crp
         #region Private fields
 		private string _id;
         private IList<Domain.TecPer.QYJLRY> _QYJLRYList;
-        private IList<Domain.TecPer.QYXMJL> _QYXMJLList;
+        private IList<Domain.TechnicalPersonnel.QYXMJL> _QYXMJLList;
         private IList<Domain.TecPer.QyZcs> _QyZcsLIST;
         private IList<Domain.TecPer.QyAqy> _QYAQYList;
         private string _qybh;
@@ -285,7 +285,7 @@ namespace Domain.Crp
             set { _QYJLRYList = value; }
         }
         
-        public virtual IList<Domain.TecPer.QYXMJL> QYXMJLList
+        public virtual IList<Domain.TechnicalPersonnel.QYXMJL> QYXMJLList
         {
             get { return _QYXMJLList; }
             set { _QYXMJLList = value; }

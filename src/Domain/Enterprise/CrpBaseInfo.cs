@@ -291,7 +291,7 @@ namespace Domain.Enterprise{
 		/// <summary>
         /// 获取或设置Staff实体类集合
         /// </summary>
-        virtual public IList<Staff> Staff
+        virtual public IList<Domain.TechnicalPersonnel.RegTecPer> Staff
         {
             get { return this._Staff; }
             set
@@ -324,7 +324,7 @@ namespace Domain.Enterprise{
         private string _fair;
         private string _remark;
         private string _stat;
-		private IList<Staff> _Staff;
+		private IList<Domain.TechnicalPersonnel.RegTecPer> _Staff;
 		#endregion
 		
 		#region 方法重载

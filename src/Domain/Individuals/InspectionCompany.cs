@@ -12,7 +12,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Iesi.Collections;
 using Iesi.Collections.Generic;
-using Nullables;
 
 namespace Domain.Individuals
 {

@@ -11,7 +11,6 @@ using System;
 using System.Web;
 using Iesi.Collections;
 using Iesi.Collections.Generic;
-using Nullables;
 
 using Domain.BdLicence ;
 
@@ -350,9 +349,9 @@ namespace Domain.SgPro
 			int result = 57;
 			unchecked
 			{
-			// Because 27 ^ 57 is 34, this returns 34 ^ _id.GetHashCode(), which depends on Id
-			// alone.
-			result = 27 ^ result ^ _id.GetHashCode();
+			// Because 27 ^ 57 is 34, this returns 34 ^ the Id's hash (a null Id hashes as the
+			// empty string), which depends on Id alone.
+			result = 27 ^ result ^ (_id ?? string.Empty).GetHashCode();
 			}
 			return result;
 		}

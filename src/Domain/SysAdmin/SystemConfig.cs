@@ -9,7 +9,6 @@ using System;
 using System.Web;
 using Iesi.Collections;
 using Iesi.Collections.Generic;
-using Nullables;
 
 namespace Domain.SysAdmin
 {

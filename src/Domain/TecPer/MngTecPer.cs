@@ -1,5 +1,5 @@
 using System;
-using Domain.Crp;
+using Domain.Enterprise;
 
 namespace Domain.TecPer
 { 

@@ -551,7 +551,7 @@ namespace Domain.TecPer
 		public override int GetHashCode()
 		{
             int result = 57;
-			result = 27 ^ result ^ _id.GetHashCode();
+			result = 27 ^ result ^ (_id ?? string.Empty).GetHashCode();
 			return result;
 		}
 

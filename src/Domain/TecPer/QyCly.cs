@@ -369,7 +369,7 @@ namespace Domain.TecPer
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 ^ hash ^ this._id.GetHashCode();
+            hash = 27 ^ hash ^ (this._id ?? string.Empty).GetHashCode();
             return hash;
         }
         #endregion

@@ -303,7 +303,7 @@ namespace Domain.TecPer
         public override int GetHashCode()
         {
             int retVal = 57;
-            retVal = 27 ^ retVal ^ _id.GetHashCode();
+            retVal = 27 ^ retVal ^ (_id ?? string.Empty).GetHashCode();
             return retVal;
         }
 

@@ -47,7 +47,7 @@ namespace Domain.TechnicalPersonnel
         #region Private Members
 
 		private string _id;
-		private Domain.Enterprise.QY_LIST _qyid;
+		private Domain.Crp.QY_LIST _qyid;
 		private string _qybh;
 		private string _xmjlbh;
 		private string _xm;
@@ -93,7 +93,7 @@ namespace Domain.TechnicalPersonnel
         public EnterpriseManager()
         {
 			_id = string.Empty;
-			_qyid = new Domain.Enterprise.QY_LIST();
+			_qyid = new Domain.Crp.QY_LIST();
 			_qybh = string.Empty;
 			_xmjlbh = string.Empty;
 			_xm = string.Empty;
@@ -147,7 +147,7 @@ namespace Domain.TechnicalPersonnel
             set { _id = value; }
         }
 
-        public virtual Domain.Enterprise.QY_LIST EnterpriseId
+        public virtual Domain.Crp.QY_LIST EnterpriseId
         {
             get { return _qyid; }
             // Rejects null with ArgumentOutOfRangeException, so a value assigned through this

@@ -25,7 +25,7 @@ namespace Domain.TechnicalPersonnel
 		/// Holds the linked enterprise object rather than a key string; the EnterpriseId setter
 		/// keeps it non-null.
 		/// </summary>
-		private Domain.Enterprise.QY_LIST _qyid;
+		private Domain.Crp.QY_LIST _qyid;
 		private string _qybh;
 		private string _zjybh;
 		private string _xm;
@@ -78,7 +78,7 @@ namespace Domain.TechnicalPersonnel
 		public EnterprisePersonnel()
 		{
 		    _id = string.Empty;
-            _qyid =new Domain.Enterprise.QY_LIST();
+            _qyid =new Domain.Crp.QY_LIST();
             _qybh = string.Empty;
             _zjybh = string.Empty;
             _xm = string.Empty;
@@ -142,7 +142,7 @@ namespace Domain.TechnicalPersonnel
 		/// <summary>
 		/// EnterpriseId mapped property
 		/// </summary>
-		public virtual Domain.Enterprise.QY_LIST EnterpriseId
+		public virtual Domain.Crp.QY_LIST EnterpriseId
 		{
 			get { return _qyid; }
 			set
@@ -433,7 +433,7 @@ namespace Domain.TechnicalPersonnel
 			int hash = 57;	
 			// 27 ^ 57 is 34, so the result is 34 XOR the Id's hash. Equal Ids always give equal
 			// hashes, matching Equals.
-			hash = 27 ^ hash ^ _id.GetHashCode(); 
+			hash = 27 ^ hash ^ (_id ?? string.Empty).GetHashCode(); 
 			return hash;
 		}
 		

@@ -1,7 +1,7 @@
 /*
  * Represents one site worker belonging to an enterprise, with certificates, contact details, login
  * fields, a lock flag and an activity state. Unlike the other record classes, the enterprise link
- * is a Domain.Enterprise.QY_LIST object rather than an id string. Most string setters enforce a
+ * is a Domain.Crp.QY_LIST object rather than an id string. Most string setters enforce a
  * maximum length and throw ArgumentOutOfRangeException before the field changes. The parameterless
  * constructor fills every exposed field; the three-argument one fills only the codes and the name.
  * Equality and hashing rest on Id alone.
@@ -19,7 +19,7 @@ namespace Domain.TechnicalPersonnel
 		/// Held as an object rather than a string. The parameterless constructor creates a fresh
 		/// one, and the EnterpriseId setter refuses null.
 		/// </summary>
-		private Domain.Enterprise.QY_LIST _qyid;
+		private Domain.Crp.QY_LIST _qyid;
 		private string _qybh;
 		private string _sgybh;
 		private string _xm;
@@ -73,7 +73,7 @@ namespace Domain.TechnicalPersonnel
 		public EnterpriseSiteWorker() 
 		{
 			this._id = string.Empty;
-			this._qyid = new Domain.Enterprise.QY_LIST();
+			this._qyid = new Domain.Crp.QY_LIST();
 			this._qybh = string.Empty;
 			this._sgybh = string.Empty;
 			this._xm = string.Empty;
@@ -125,7 +125,7 @@ namespace Domain.TechnicalPersonnel
 			}
 		}
 
-		public virtual Domain.Enterprise.QY_LIST EnterpriseId
+		public virtual Domain.Crp.QY_LIST EnterpriseId
 		{
 			get{ return _qyid;} 
 			set
@@ -344,11 +344,10 @@ namespace Domain.TechnicalPersonnel
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Folds to 34 ^ _id.GetHashCode(), since 27 ^ 57 is 34. This reads _id directly, so it
-			// needs a non-null value. The three-argument constructor leaves _id null until Id is
-			// set.
+			// Folds to 34 ^ the Id's hash, since 27 ^ 57 is 34. A null _id, which the
+			// three-argument constructor leaves until Id is set, hashes as the empty string.
 			int hash = 57; 
-			hash = 27 ^ hash ^ _id.GetHashCode();
+			hash = 27 ^ hash ^ (_id ?? string.Empty).GetHashCode();
 			return hash;
 		}
 		#endregion

@@ -23,7 +23,7 @@ namespace Domain.TechnicalPersonnel
 		/// Holds the company object itself, while _qybh holds a company number as separate text.
 		/// Nothing in this class keeps the two in step.
 		/// </summary>
-		private Domain.Enterprise.QY_LIST _qyid;
+		private Domain.Crp.QY_LIST _qyid;
 		private String _qybh;
 		private String _xmjlbh;
 		private String _xm;
@@ -73,7 +73,7 @@ namespace Domain.TechnicalPersonnel
 			_id = String.Empty;
 			// A fresh QY_LIST is created, so QYId is never null on an object from the default
 			// constructor.
-			_qyid = new Domain.Enterprise.QY_LIST();
+			_qyid = new Domain.Crp.QY_LIST();
 			_qybh = String.Empty;
 			_xmjlbh = String.Empty;
 			_xm = String.Empty;
@@ -163,7 +163,7 @@ namespace Domain.TechnicalPersonnel
 			set { _id = value; }
 		}
 
-		public virtual Domain.Enterprise.QY_LIST QYId
+		public virtual Domain.Crp.QY_LIST QYId
 		{
 			get { return _qyid; }
 			set

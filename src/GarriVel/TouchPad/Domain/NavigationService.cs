@@ -1,0 +1,6 @@
+namespace GarriVel.TouchPad.Domain
+{
+    public interface NavigationService
+    {
+    }
+}
