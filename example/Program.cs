@@ -30,8 +30,9 @@ class Program
         Console.WriteLine("== Touchpad");
         var tapping = ObjectFactory.NewTappingService();
         var scrolling = ObjectFactory.NewVirtualScrollingService();
-        Console.WriteLine("tap {0}, drag {1}, vertical scrolling {2}, speed {3}",
-            tapping.IsTapEnabled, tapping.IsDragEnabled, scrolling.IsEnabledVerticalScrolling, scrolling.ScrollingSpeed);
+        Action<string> show = label => Console.WriteLine("{0}: tap {1}, drag {2}, vertical scrolling {3}, speed {4}",
+            label, tapping.IsTapEnabled, tapping.IsDragEnabled, scrolling.IsEnabledVerticalScrolling, scrolling.ScrollingSpeed);
+        show("read");
 
         var changes = new CommandContainerClass();
         changes.add(tapping.newCommandToSetIsTapEnabledWith(true));
@@ -40,16 +41,14 @@ class Program
         Console.WriteLine("{0} pending changes", changes.Count);
         foreach (var command in changes.Commands)
             command.execute();
-        Console.WriteLine("tap {0}, drag {1}, vertical scrolling {2}, speed {3}",
-            tapping.IsTapEnabled, tapping.IsDragEnabled, scrolling.IsEnabledVerticalScrolling, scrolling.ScrollingSpeed);
+        show("changed");
 
         scrolling.RegisterFingerLocationChanged((sender, e) =>
             Console.WriteLine("finger at {0}, present {1}", scrolling.FingerLocation, scrolling.IsFingerPresent));
         SynDeviceCtrl.Touch(120, 80, true);
 
         ObjectFactory.NewRestoreDefaultCommand().execute();
-        Console.WriteLine("defaults: tap {0}, drag {1}, vertical scrolling {2}, speed {3}",
-            tapping.IsTapEnabled, tapping.IsDragEnabled, scrolling.IsEnabledVerticalScrolling, scrolling.ScrollingSpeed);
+        show("defaults");
         ObjectFactory.NewPersistentStateCommand().execute();
         Console.WriteLine("saved speed {0}", SynAPICtrl.SavedState[SynDeviceProperty.SP_VerticalScrollSpeed]);
     }
