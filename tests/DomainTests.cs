@@ -200,11 +200,12 @@ public class DomainTests
         var byId = new Dictionary<DonBdLicenceInfo, int> { { new DonBdLicenceInfo { Id = "bd" }, 1 } };
         Assert.True(byId.ContainsKey(new DonBdLicenceInfo { Id = "bd" }));
         Assert.False(byId.ContainsKey(new DonBdLicenceInfo { Id = "other" }));
+        Assert.Single(new HashSet<DMNBdLicenceUnitQl> { new DMNBdLicenceUnitQl { Id = "ql" }, new DMNBdLicenceUnitQl { Id = "ql" } });
 
         var withoutId = new object[]
         {
             new QyZcs("a", "b", "c"), new QyCly("a", "b", "c"), new QYXMFZR("a", "b", "c"),
-            new EnterpriseSiteWorker("a", "b", "c"), new EnterprisePersonnel("a", "b", "c"), new DonSgProLocaleMg()
+            new EnterpriseSiteWorker("a", "b", "c"), new EnterprisePersonnel("a", "b", "c"), new DonSgProLocaleMg(), new DMNBdLicenceUnitQl()
         };
         var hashed = new HashSet<object>(withoutId);
         Assert.Equal(withoutId.Length, hashed.Count);

@@ -122,6 +122,27 @@ namespace Domain.BdLicence
             return false;
         }
 
+        /// <summary>
+        /// Applies the same rule as the typed Equals, so sets and dictionaries treat records with
+        /// the same Id as one.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as DMNBdLicenceUnitQl);
+        }
+
+        /// <summary>
+        /// Hashes the Id alone. A null Id, which the constructor leaves until Id is set, hashes as
+        /// the empty string.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = 57;
+            result = 27 ^ result ^ (_id ?? string.Empty).GetHashCode();
+
+            return result;
+        }
+
         #endregion
     }
     /// <summary>

@@ -19,6 +19,7 @@ namespace Domain.BdLicence
 			_cropname="";
 			_charger="";
 			_phone="";
+			_cropid="";
 			_tsbh="";
 		}
  		/// <summary>

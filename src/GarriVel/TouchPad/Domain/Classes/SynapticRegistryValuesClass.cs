@@ -10,14 +10,16 @@ namespace GarriVel.TouchPad.Domain.Classes
             {
                 try
                 {
-                    var synCtrlKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Synaptics\SynTPCpl");
-                    if (synCtrlKey == null) return false;
+                    using (var synCtrlKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Synaptics\SynTPCpl"))
+                    {
+                        if (synCtrlKey == null) return false;
 
-                    var hideChkBoxIfExtMouse = synCtrlKey.GetValue(@"HideChkBoxIfExtMouse");
+                        var hideChkBoxIfExtMouse = synCtrlKey.GetValue(@"HideChkBoxIfExtMouse");
 
-                    if (hideChkBoxIfExtMouse == null) return false;
+                        if (hideChkBoxIfExtMouse == null) return false;
 
-                    return ((int)hideChkBoxIfExtMouse == 0) ? true : false;
+                        return ((int)hideChkBoxIfExtMouse == 0) ? true : false;
+                    }
                 }
                 catch
                 {
