@@ -92,8 +92,8 @@ public partial class DMNZyjlry : IEquatable<DMNZyjlry> {
 		if ( this == obj ) return true;
   		if ( obj == null || obj.GetType() != GetType() ) return false;
 		
-		DMNZyjlry obj2 = (DMNZyjlry) obj;
-		return obj2 != null && _id == obj2.Id;
+		DMNZyjlry castObj = (DMNZyjlry) obj;
+		return castObj != null && _id == castObj.Id;
 	}
 
 	public override int GetHashCode()

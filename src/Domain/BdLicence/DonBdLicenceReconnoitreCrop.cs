@@ -82,7 +82,7 @@ namespace Domain.BdLicence
             }
             // Requires the exact same runtime type; the typed overload below compares any derived
             // instance by Id only.
-            if ((obj == null) || (obj.GetType() != base.GetType()))
+            if ((obj == null) || (obj.GetType() != GetType()))
             {
                 return false;
             }
@@ -104,8 +104,7 @@ namespace Domain.BdLicence
             // Hash is 34 (27 ^ 57) XOR the Id's hash, so reassigning Id while the instance sits in
             // a hashed set changes its bucket; _id is null only if the parameterised constructor
             // received null.
-            int num = 0x39;
-            return (((0x1b ^ num) ^ this._id.GetHashCode()));
+            return 27 ^ 57 ^ this._id.GetHashCode();
         }
 
         public virtual string Id
@@ -116,13 +115,13 @@ namespace Domain.BdLicence
             }
             set
             {
-                // Id is required and limited to 36 characters (0x24); a 37-character value throws
+                // Id is required and limited to 36 characters; a 37-character value throws
                 // and the old Id stays.
                 if (value == null)
                 {
                     throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
                 }
-                if (value.Length > 0x24)
+                if (value.Length > 36)
                 {
                     throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
                 }
@@ -160,7 +159,7 @@ namespace Domain.BdLicence
                 {
                     throw new ArgumentOutOfRangeException("Null value not allowed for Cropid", value, "null");
                 }
-                if (value.Length > 0x24)
+                if (value.Length > 36)
                 {
                     throw new ArgumentOutOfRangeException("Invalid value for Cropid", value, value.ToString());
                 }

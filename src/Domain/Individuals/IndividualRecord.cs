@@ -35,14 +35,14 @@ namespace Domain.Individuals
             {
                 return true;
             }
-            // base.GetType() is this instance's runtime type, so types must match exactly; the
+            // GetType() is this instance's runtime type, so types must match exactly; the
             // typed overload below skips that check and compares any derived instance by Id alone.
-            if ((obj == null) || (obj.GetType() != base.GetType()))
+            if ((obj == null) || (obj.GetType() != GetType()))
             {
                 return false;
             }
-            IndividualRecord aqy = (IndividualRecord) obj;
-            return ((aqy != null) && (this._id == aqy.Id));
+            IndividualRecord castObj = (IndividualRecord) obj;
+            return ((castObj != null) && (this._id == castObj.Id));
         }
 
         public virtual bool Equals(IndividualRecord other)
@@ -58,8 +58,7 @@ namespace Domain.Individuals
         {
             // The constants fold to 27 ^ 57 = 34, so the hash is 34 XOR the Id's hash; equal Ids
             // give equal hashes, and _id must be non-null here.
-            int num = 0x39;
-            return (((0x1b ^ num) ^ this._id.GetHashCode()));
+            return 27 ^ 57 ^ this._id.GetHashCode();
         }
 
         public virtual InspectionCompany Pid

@@ -36,12 +36,12 @@ namespace Domain.SysAdmin
             }
             // An exact runtime type match is required here, unlike the typed overload, which
             // accepts derived instances.
-            if ((obj == null) || (obj.GetType() != base.GetType()))
+            if ((obj == null) || (obj.GetType() != GetType()))
             {
                 return false;
             }
-            SystemSignature sid = (SystemSignature) obj;
-            return ((sid != null) && (this._id == sid.Id));
+            SystemSignature castObj = (SystemSignature) obj;
+            return ((castObj != null) && (this._id == castObj.Id));
         }
 
         public bool Equals(SystemSignature other)
@@ -57,8 +57,7 @@ namespace Domain.SysAdmin
         {
             // 27 ^ 57 folds to 34, XORed with the Id's hash; the constructor starts _id as a
             // string and the setter refuses null, so the hash call always has a string.
-            int num = 0x39;
-            return (((0x1b ^ num) ^ this._id.GetHashCode()));
+            return 27 ^ 57 ^ this._id.GetHashCode();
         }
         
         public virtual string Id
@@ -69,14 +68,14 @@ namespace Domain.SysAdmin
             }
             set
             {
-                // Id is mandatory: null throws, and so does anything over 0x24 (36) characters, so
+                // Id is mandatory: null throws, and so does anything over 36 characters, so
                 // a 36-character value is kept and a 37-character one is rejected before the field
                 // changes.
                 if (value == null)
                 {
                     throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
                 }
-                if (value.Length > 0x24)
+                if (value.Length > 36)
                 {
                     throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
                 }
@@ -111,7 +110,7 @@ namespace Domain.SysAdmin
             set
             {
                 // SubjectId shares Id's 36-character ceiling but, unlike Id, may be null.
-                if ((value != null) && (value.Length > 0x24))
+                if ((value != null) && (value.Length > 36))
                 {
                     throw new ArgumentOutOfRangeException("Invalid value for Sid", value, value.ToString());
                 }

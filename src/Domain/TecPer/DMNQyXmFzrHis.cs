@@ -550,8 +550,8 @@ public partial class DMNQyXmFzrHis: IEquatable<DMNQyXmFzrHis> {
 		if ( this == obj ) return true;
   		if ( obj == null || obj.GetType() != GetType() ) return false;
 		
-		DMNQyXmFzrHis obj2 = (DMNQyXmFzrHis) obj;
-		return obj2 != null && _id == obj2.Id;
+		DMNQyXmFzrHis castObj = (DMNQyXmFzrHis) obj;
+		return castObj != null && _id == castObj.Id;
 	}
 
 	public override int GetHashCode()

@@ -145,10 +145,10 @@ namespace Domain.TechnicalPersonnel
             {
                 return true;
             }
-            // base.GetType() is this object's runtime type, so a derived instance never equals a
+            // GetType() is this object's runtime type, so a derived instance never equals a
             // base one through this overload, while the typed overload below compares them by Id
             // alone.
-            if ((obj == null) || (obj.GetType() != base.GetType()))
+            if ((obj == null) || (obj.GetType() != GetType()))
             {
                 return false;
             }
@@ -169,8 +169,7 @@ namespace Domain.TechnicalPersonnel
         {
             // 27 ^ 57 folds to 34, so the hash is 34 XOR the Id's hash; the constructor starts _id
             // as a string and the setter rejects null, so _id always holds a string here.
-            int num = 0x39;
-            return (((0x1b ^ num) ^ this._id.GetHashCode()));
+            return 27 ^ 57 ^ this._id.GetHashCode();
         }
 
         public virtual string Id
@@ -181,13 +180,13 @@ namespace Domain.TechnicalPersonnel
             }
             set
             {
-                // Id is required and capped at 36 characters (0x24): a 36-character value is
+                // Id is required and capped at 36 characters: a 36-character value is
                 // stored, and a 37-character value throws before the field changes.
                 if (value == null)
                 {
                     throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
                 }
-                if (value.Length > 0x24)
+                if (value.Length > 36)
                 {
                     throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
                 }
