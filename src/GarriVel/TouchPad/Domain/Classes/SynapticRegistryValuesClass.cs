@@ -18,7 +18,7 @@ namespace GarriVel.TouchPad.Domain.Classes
 
                         if (hideChkBoxIfExtMouse == null) return false;
 
-                        return ((int)hideChkBoxIfExtMouse == 0) ? true : false;
+                        return (int)hideChkBoxIfExtMouse == 0;
                     }
                 }
                 catch
